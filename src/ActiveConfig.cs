@@ -72,8 +72,8 @@ namespace m
       set { _power = value; }
     }
     /// <summary>
-    /// A required string left null cannot be written, so every row needs an icon value, even an
-    /// empty one, before it is serialized.
+    /// A required string left null is not written and reads back as null, so every row needs an
+    /// icon value, even an empty one, before it is serialized.
     /// </summary>
     private string _icon;
     [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name = @"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]

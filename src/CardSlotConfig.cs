@@ -4,8 +4,8 @@ namespace m
 {
   /// <summary>
   /// Each record is one row of the card slot table, keyed by id. Every field is marked IsRequired,
-  /// so protobuf-net writes each one even when it holds zero, and a message lacking any of them
-  /// fails to deserialize rather than defaulting.
+  /// so protobuf-net writes each one even when it holds zero; a message lacking any of them
+  /// still deserializes, and the missing fields keep their defaults.
   /// </summary>
   [Serializable, ProtoBuf.ProtoContract(Name=@"CardSlotConfig")]
   public class CardSlotConfig : ProtoBuf.IExtensible
@@ -23,8 +23,8 @@ namespace m
     }
     private string _cardName;
     /// <summary>
-    /// A required string must be non-null when serializing; a null here makes protobuf-net throw
-    /// instead of writing an empty field.
+    /// A required string must be non-null when serializing; a null here is left out by protobuf-net
+    /// instead of being written as an empty field.
     /// </summary>
     [ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"cardName", DataFormat = ProtoBuf.DataFormat.Default)]
     public string cardName

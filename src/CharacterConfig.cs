@@ -36,8 +36,8 @@ namespace m
     }
     private string _jobName;
     /// <summary>
-    /// jobName and jobName_en are separate required strings; both must be set for serialization to
-    /// succeed, even if only one language is shown.
+    /// jobName and jobName_en are separate required strings; each is written only when set,
+    /// even if only one language is shown.
     /// </summary>
     [ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"jobName", DataFormat = ProtoBuf.DataFormat.Default)]
     public string jobName

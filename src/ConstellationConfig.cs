@@ -3,8 +3,8 @@ using System;
 namespace m
 {
   /// <summary>
-  /// One constellation row keyed by id; every field is required, so missing colours or strings make
-  /// deserialization fail.
+  /// One constellation row keyed by id; every field is required, yet missing colours or strings do
+  /// not make deserialization fail: they keep their defaults.
   /// </summary>
   [Serializable, ProtoBuf.ProtoContract(Name=@"ConstellationConfig")]
   public class ConstellationConfig : ProtoBuf.IExtensible

@@ -17,7 +17,7 @@ namespace m
 		private int _id;
 		/// <summary>
 		/// Every member is marked IsRequired, so each one is written even when it holds its default
-		/// value, and a message missing any of these tags fails to load instead of quietly taking a
+		/// value; a message missing any of these tags still loads, and that member quietly takes its
 		/// default.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

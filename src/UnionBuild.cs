@@ -29,8 +29,8 @@ namespace m
         }
 
         /// <summary>
-        /// Required string: serializing with this still null is rejected by protobuf-net rather
-        /// than silently skipped, so fill every text field before writing.
+        /// Required string: serializing with this still null is not rejected by protobuf-net; the
+        /// field is silently skipped, so fill every text field before writing.
         /// </summary>
         private string _name;
 

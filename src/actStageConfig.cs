@@ -9,8 +9,8 @@ namespace m
   public partial class actStageConfig : global::ProtoBuf.IExtensible
   {
     /// <summary>
-    /// One stage row. Every field is required, so a row without, for example, a sceneId cannot be
-    /// written until one is set.
+    /// One stage row. Every field is required, yet a row without, for example, a sceneId is still
+    /// written, only without that field.
     /// </summary>
     public actStageConfig() {}
     

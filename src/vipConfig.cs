@@ -32,7 +32,7 @@ namespace m
         }
 
         /// <summary>
-        /// Required string: leaving it null makes serialization fail rather than omit the field.
+        /// Required string: leaving it null does not make serialization fail; the field is omitted.
         /// </summary>
         private string _vipDesc;
 

@@ -20,8 +20,8 @@ namespace m
         }
 
         /// <summary>
-        /// Required string: leaving it null makes serialization fail, so a gift without an icon
-        /// still needs a value here.
+        /// Required string: leaving it null omits the field from the data, so a gift without an
+        /// icon still needs a value here.
         /// </summary>
         private string _rewardIcon;
 
