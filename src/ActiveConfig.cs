@@ -10,7 +10,8 @@ namespace m
   {
     /// <summary>
     /// One row of the activity level table. Every member is marked IsRequired, so protobuf-net
-    /// always writes each one, even when it holds zero or null, and a reader expects all eight.
+    /// always writes each one, even when it holds zero, and a reader expects all eight. A null
+    /// string is the exception: it is left out.
     /// </summary>
     public ActiveConfig() {}
     

@@ -5,8 +5,8 @@ namespace m
 {
     /// <summary>
     /// Schema for one quest record. Every member is IsRequired, so the tag number and value are
-    /// always written, even when the value is zero or null. Tag numbers 1 to 26 are the wire
-    /// identity; renumbering or reusing one breaks reading of existing data.
+    /// always written, even when the value is zero; a null string is left out. Tag numbers 1 to
+    /// 26 are the wire identity; renumbering or reusing one breaks reading of existing data.
     /// </summary>
     [Serializable, ProtoContract(Name = @"TaskConfig")]
     public class TaskConfig : IExtensible
